@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Providers;
 using Xunit;
 
 namespace Tests
@@ -41,6 +43,15 @@ namespace Tests
             Assert.Equal("®", provider.TradeMarkSymbol);
             Assert.EndsWith("function=istock&subfunction=splash&app=corelconnect&lang=JP", provider.WebSite);
             Assert.EndsWith("function=istock&subfunction=tou&app=corelconnect&lang=JP", provider.TermsOfUse);
+        }
+
+        [Fact]
+        public void NewSearchWithoutALanguageFallsBackToTheDefaultSite()
+        {
+            List<string> include = new List<string> { ".JPG", ".CDR" };
+            IProvider[] providers = { new SearchFotolia.Fotolia(), new SearchiStockPhoto.iStockPhoto() };
+            foreach (IProvider provider in providers)
+                Assert.NotNull(provider.NewSearch(null, false, include, null, false, 20));
         }
     }
 }

@@ -45,7 +45,7 @@ namespace SearchFotolia
 
             // Codes not in the map, including null, fall back to the API host. Both "CT" and "CS"
             // map to the same site.
-            m_LangWebSite = languageMap.ContainsKey(language)? (string)languageMap[language] : "api.fotolia.com";
+            m_LangWebSite = (language != null && languageMap.ContainsKey(language))? (string)languageMap[language] : "api.fotolia.com";
         }
 
         public override void OnSearch(object sender, DoWorkEventArgs e)

@@ -264,9 +264,9 @@ namespace SearchiStockPhoto
             languages.Add("JP", "nihongo.istockphoto.com");
             languages.Add("PL", "jezykpolski.istockphoto.com");
             languages.Add("RU", "russki.istockphoto.com");
-            // Unknown or null language codes fall back to the English site; a null key would throw
-            // in ContainsKey.
-            m_LangWebSite = languages.ContainsKey(language) ? (string)languages[language] : "www.istockphoto.com";
+            // Unknown or null language codes fall back to the English site; null is checked first,
+            // as ContainsKey throws on it.
+            m_LangWebSite = (language != null && languages.ContainsKey(language)) ? (string)languages[language] : "www.istockphoto.com";
 		}
 
         // Thread Proc
