@@ -15,7 +15,6 @@ namespace SearchLocal
         private const int RESOURCETYPE_ANY = 0;
         private const int RESOURCEUSAGE_CONTAINER = 2;
         private const int RESOURCEDISPLAYTYPE_SERVER = 2;
-        private const int ERROR_NO_MORE_ITEMS = 259;
 
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         private class NETRESOURCE

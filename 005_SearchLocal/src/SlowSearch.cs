@@ -20,6 +20,7 @@ namespace SearchLocal
         private bool m_bIncludeFolders;
         private bool m_bIncludeOtherFiles;
         protected int m_nNumResultsToGet;
+        private string[] m_Words;
 
         public SlowSearch(ISearchFolder searchScope, bool bRecursive, List<string> includeFilterList, List<string> includeIfNotTheseFilterList, bool bIncludeFolders, int nNumResultsToGet)
         {
@@ -35,6 +36,7 @@ namespace SearchLocal
 
         public override void OnSearch(object sender, DoWorkEventArgs e)
         {
+            SplitKeywords();
             if (m_SearchScope.Path != null)
             {
                 ScanFolder(m_SearchScope.Path);
@@ -50,6 +52,15 @@ namespace SearchLocal
             }
             TotalNumberResultsAvail = Results.Count;
             Progress = 100.0;
+        }
+
+        /// <summary>
+        /// Splits Keywords into the words that each name must hold, once for the whole search.
+        /// </summary>
+        protected string[] SplitKeywords()
+        {
+            m_Words = (Keywords ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return m_Words;
         }
 
         protected bool IsDone
@@ -84,7 +95,7 @@ namespace SearchLocal
         protected void AddIfFound(string path)
         {
             string strName = System.IO.Path.GetFileName(path);
-            foreach (string strWord in (Keywords ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string strWord in m_Words)
             {
                 if (strName.IndexOf(strWord, StringComparison.OrdinalIgnoreCase) < 0)
                     return;

@@ -27,7 +27,7 @@ namespace SearchLocal
                 // SCOPE takes the folder and everything below it, DIRECTORY the folder alone.
                 string strSql = "SELECT System.ItemPathDisplay FROM SystemIndex WHERE " + (m_bRecursive ? "SCOPE" : "DIRECTORY") + " = ?";
                 command.Parameters.AddWithValue("scope", "file:" + m_SearchScope.Path);
-                foreach (string strWord in (Keywords ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string strWord in SplitKeywords())
                 {
                     strSql += " AND System.FileName LIKE ?";
                     command.Parameters.AddWithValue("word" + command.Parameters.Count, "%" + strWord + "%");
