@@ -7,6 +7,7 @@ using System.Net;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Xml;
 
@@ -71,18 +72,25 @@ namespace CookComputing.XmlRpc
     }
 
     /// <summary>
-    /// A reply that is not XML-RPC, or that does not fit the declared type.
+    /// A reply that is not XML-RPC, or that does not fit the declared type. Serializable, because
+    /// the proxy hands it back to the caller through a remoting message.
     /// </summary>
+    [Serializable]
     public class XmlRpcException : Exception
     {
         public XmlRpcException(string message) : base(message)
         {
         }
+
+        protected XmlRpcException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
 
     /// <summary>
-    /// A fault that the service answered with.
+    /// A fault that the service answered with; serializable like XmlRpcException.
     /// </summary>
+    [Serializable]
     public class XmlRpcFaultException : Exception
     {
         public XmlRpcFaultException(int faultCode, string faultString) : base("Server returned a fault exception: [" + faultCode + "] " + faultString)
@@ -91,8 +99,21 @@ namespace CookComputing.XmlRpc
             FaultString = faultString;
         }
 
+        protected XmlRpcFaultException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            FaultCode = info.GetInt32("FaultCode");
+            FaultString = info.GetString("FaultString");
+        }
+
         public int FaultCode { get; private set; }
         public string FaultString { get; private set; }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("FaultCode", FaultCode);
+            info.AddValue("FaultString", FaultString);
+        }
     }
 
     public static class XmlRpcProxyGen
