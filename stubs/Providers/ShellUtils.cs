@@ -1,6 +1,7 @@
 // Stand-in for the host API's Windows shell helpers (namespace Providers.Helpers) and its desktop
-// search interface. There is no Windows shell here: SHGetFileInfo reports nothing, folder names
-// come from Environment.GetFolderPath, and there are no shell icons.
+// search interface. There is no Windows shell here: SHGetFileInfo reports nothing, a folder is
+// named after its directory (Environment.GetFolderPath), the computer and network nodes, which
+// have none, get the plain names "Computer" and "Network", and there are no shell icons.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -21,7 +22,7 @@ namespace Providers
 namespace Providers.Helpers
 {
     /// <summary>
-    /// Shell folder ids; each has the value of the Environment.SpecialFolder of the same folder.
+    /// Shell folder ids; those that are an Environment.SpecialFolder have its value.
     /// </summary>
     public enum CSIDL
     {
@@ -62,11 +63,20 @@ namespace Providers.Helpers
     public static class ShellUtils
     {
         /// <summary>
-        /// The folder's own name; empty for a shell folder that has no directory.
+        /// The folder's display name: its directory's own name, or the plain name of the computer
+        /// or network node, which have no directory.
         /// </summary>
         public static string GetFolderName(CSIDL csidl)
         {
-            return Path.GetFileName(Environment.GetFolderPath((Environment.SpecialFolder)csidl).TrimEnd(Path.DirectorySeparatorChar));
+            switch (csidl)
+            {
+                case CSIDL.CSIDL_DRIVES:
+                    return "Computer";
+                case CSIDL.CSIDL_NETWORK:
+                    return "Network";
+                default:
+                    return Path.GetFileName(Environment.GetFolderPath((Environment.SpecialFolder)csidl).TrimEnd(Path.DirectorySeparatorChar));
+            }
         }
 
         public static int GetFolderIconIndex(string path)
