@@ -15,6 +15,7 @@ namespace Tests
             public EventHandler Clicked;
             public Action<int> Moved;
             public string Name;
+            public object Tag;
         }
 
         private static readonly string s_FotoliaPath = typeof(SearchFotolia.Fotolia).Assembly.Location;
@@ -60,6 +61,7 @@ namespace Tests
         {
             Assert.Equal("Clicked", Module1.FindEventField(null, typeof(Probe), "Clicked").Name);
             Assert.Null(Module1.FindEventField(null, typeof(Probe), "Name"));
+            Assert.Null(Module1.FindEventField(null, typeof(Probe), "Tag"));
             List<string> names = new List<string>();
             Module1.CollectEventNames(null, typeof(Probe), names);
             Assert.Equal(new[] { "Clicked", "Moved" }, names);

@@ -3202,9 +3202,9 @@ internal partial class Module1
     internal static unsafe System.Reflection.FieldInfo FindEventField(WReflector* instance, System.Type type, string strEventName)
     {
         System.Reflection.FieldInfo eventField = type.GetField(strEventName, (System.Reflection.BindingFlags.GetField | (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)));
-        // A field type with no base type, such as object or an interface, makes BaseType null, and
-        // this line throws.
-        if (((eventField != null) && (eventField.FieldType.BaseType.FullName == "System.MulticastDelegate")))
+        // A field type with no base type, such as object or an interface, has a null BaseType and
+        // is not an event field.
+        if (((eventField != null) && (eventField.FieldType.BaseType != null) && (eventField.FieldType.BaseType.FullName == "System.MulticastDelegate")))
         {
             return eventField;
         }
@@ -3242,9 +3242,8 @@ internal partial class Module1
     }
     
     /// <summary>
-    /// Lists public instance fields whose type derives directly from MulticastDelegate. Unlike the
-    /// method above, nothing here is caught, so a field type with a null BaseType throws out of the
-    /// whole call.
+    /// Lists public instance fields whose type derives directly from MulticastDelegate. A field type
+    /// with a null BaseType, such as object or an interface, is skipped.
     /// </summary>
     internal static unsafe void CollectEventNames(WReflector* instance, System.Type type, System.Collections.Generic.List<string> eventNames)
     {
@@ -3255,7 +3254,7 @@ internal partial class Module1
             do
             {
                 System.Reflection.FieldInfo elementField = elements[j];
-                if ((elementField.FieldType.BaseType.FullName == "System.MulticastDelegate"))
+                if (((elementField.FieldType.BaseType != null) && (elementField.FieldType.BaseType.FullName == "System.MulticastDelegate")))
                 {
                     eventNames.Add(elementField.Name);
                 }
