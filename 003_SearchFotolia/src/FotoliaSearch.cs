@@ -79,9 +79,10 @@ namespace SearchFotolia
                         return;
 
                     TotalNumberResultsAvail = nTotalHits;
-                    // This is the smaller of the hits not yet shown and the number requested. For
-                    // example, 30 hits with 10 already shown and 25 requested gives 20.
-                    nNumResults = Math.Min(TotalNumberResultsAvail - Results.Count, m_nNumResultsToGet);
+                    // This is the smaller of the hits not yet shown when the call began and the
+                    // number requested. For example, 30 hits with 10 already shown and 25
+                    // requested gives 20.
+                    nNumResults = Math.Min(TotalNumberResultsAvail - (Results.Count - nUniqueIDCount), m_nNumResultsToGet);
 
                     foreach (DictionaryEntry mediaobj in sResults)
                     {

@@ -328,10 +328,10 @@ namespace SearchiStockPhoto
                         break;  // done; no results
 
                     TotalNumberResultsAvail = ntotalitems;   // 'IStockPhoto' found this many
-                    // Target for this call: the smaller of the requested count and what remains
-                    // unread. Example: 100 available, 30 already held, 50 requested gives min(70,
-                    // 50) = 50, which is two pages of 25.
-                    numResultsConsidered = Math.Min(TotalNumberResultsAvail - Results.Count, m_nNumResultsToGet);
+                    // Target for this call: the smaller of the requested count and what remained
+                    // unread when the call began. Example: 100 available, 30 already held, 50
+                    // requested gives min(70, 50) = 50, which is two pages of 25.
+                    numResultsConsidered = Math.Min(TotalNumberResultsAvail - (Results.Count - nNumResultsInOurSet), m_nNumResultsToGet);
 
                     foreach (XmlNode imageNode in doc.SelectNodes("//image"))
                     {
