@@ -287,10 +287,11 @@ namespace SearchFlickr
             	
 	            do
 	            {
-		            // The page number is read and then advanced, so the next request, in this loop
-		            // or a later paged call, asks for the following page. The extras list names
-		            // exactly the attributes read below.
-		            string xml = proxy.Search(Flickr.FlickrApiKey, Keywords, m_nNextPageToLoad++, m_nNumResultsToGet, "3,6,7", "license,owner_name,url_t,url_s,url_m,url_o");
+		            // The page number is advanced once the request returns, so the next request, in
+		            // this loop or a later paged call, asks for the following page, and a failed page
+		            // is asked for again. The extras list names exactly the attributes read below.
+		            string xml = proxy.Search(Flickr.FlickrApiKey, Keywords, m_nNextPageToLoad, m_nNumResultsToGet, "3,6,7", "license,owner_name,url_t,url_s,url_m,url_o");
+		            m_nNextPageToLoad++;
 
 		            //The result from Search is XML, so parse it
 		            XmlDocument doc = new XmlDocument();
@@ -304,9 +305,11 @@ namespace SearchFlickr
 		            
 		            TotalNumberResultsAvail = nTotalRes;
 		            
-		            // Caps this call's target at what the service still holds. With total 45, 40
-		            // results already held and 20 per page, the target is min(5, 20) = 5.
-		            nEndIdx = Math.Min(TotalNumberResultsAvail - Results.Count, m_nNumResultsToGet);
+		            // Caps this call's target at what the service still held when the call began.
+		            // With total 45, 40 results already held and 20 per page, the target is
+		            // min(5, 20) = 5.
+		            nEndIdx = Math.Min(TotalNumberResultsAvail - (Results.Count - nIdxResults), m_nNumResultsToGet);
+		            int nPageStartIdx = nIdxResults;
 		            
 	                foreach (XmlNode node in doc.SelectNodes("//photo"))
 	                {
@@ -358,8 +361,10 @@ namespace SearchFlickr
 	                    nIdxResults++;
 	                }
 	
-		            // With nEndIdx 20 this adds 20.0 / 20 * 100.0 = 100 per page.
-		            Progress += 20.0 / nEndIdx * 100.0;
+		            // Each page adds its share of this call's target, counting no photo past it, so a
+		            // call that loads its whole target adds 100. With no target left, nothing is added.
+		            if (nEndIdx > 0)
+		                Progress += (Math.Min(nIdxResults, nEndIdx) - nPageStartIdx) * 100.0 / nEndIdx;
 		            
 		            if (CancellationPending)
 	            		break;

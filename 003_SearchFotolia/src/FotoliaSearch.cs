@@ -67,11 +67,12 @@ namespace SearchFotolia
 
                 do
                 {
-                    // The page counter is advanced before the request, so a failed page is skipped
-                    // on the next call. For example, page 2 gives an offset of 50.
-                    int WindowOffset = limitresults * (m_nNextPageToLoad++);
+                    // The page counter is advanced once the request returns, so a failed page is
+                    // asked for again on the next call. For example, page 2 gives an offset of 50.
+                    int WindowOffset = limitresults * m_nNextPageToLoad;
                     SearchParams sParams = new SearchParams(Keywords, 2, limitresults, WindowOffset, sSearchFilter);
                     XmlRpcStruct sResults = proxy.Search("YOUR_FOTOLIA_API_KEY", sParams);
+                    m_nNextPageToLoad++;
 
                     int nTotalHits = (int)sResults["nb_results"];
                     // Zero hits ends the search without setting TotalNumberResultsAvail.
@@ -83,6 +84,7 @@ namespace SearchFotolia
                     // number requested. For example, 30 hits with 10 already shown and 25
                     // requested gives 20.
                     nNumResults = Math.Min(TotalNumberResultsAvail - (Results.Count - nUniqueIDCount), m_nNumResultsToGet);
+                    int nPageStart = nUniqueIDCount;
 
                     foreach (DictionaryEntry mediaobj in sResults)
                     {
@@ -106,9 +108,11 @@ namespace SearchFotolia
                         ++nUniqueIDCount;
                     }
 
-                    // Progress is based on a fixed 20 results rather than limitresults. With
-                    // nNumResults at 0, the division yields infinity.
-                    Progress += ((20.0 /  (double)nNumResults) * 100.0);
+                    // Each page adds its share of this call's target, counting no result past it,
+                    // so a call that loads its whole target adds 100. With no target left, nothing
+                    // is added.
+                    if (nNumResults > 0)
+                        Progress += ((Math.Min(nUniqueIDCount, nNumResults) - nPageStart) * 100.0 / nNumResults);
 
                     if (CancellationPending)
                         break;

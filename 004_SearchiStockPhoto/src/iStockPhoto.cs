@@ -313,9 +313,10 @@ namespace SearchiStockPhoto
                 int numResultsConsidered = 0;
                 do
                 {
-                    // Page size is fixed at 25. The page counter advances even if the call throws,
-                    // so a retry skips that page.
-                    string result = proxy.Search(SecretKey, Keywords, imagePropertyOptions, fileTypeSizePrice, m_nNextPageToLoad++, 25);
+                    // Page size is fixed at 25. The page counter advances only once the call
+                    // returns, so a retry asks for a failed page again.
+                    string result = proxy.Search(SecretKey, Keywords, imagePropertyOptions, fileTypeSizePrice, m_nNextPageToLoad, 25);
+                    m_nNextPageToLoad++;
 
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
@@ -332,6 +333,7 @@ namespace SearchiStockPhoto
                     // unread when the call began. Example: 100 available, 30 already held, 50
                     // requested gives min(70, 50) = 50, which is two pages of 25.
                     numResultsConsidered = Math.Min(TotalNumberResultsAvail - (Results.Count - nNumResultsInOurSet), m_nNumResultsToGet);
+                    int nPageStart = nNumResultsInOurSet;
 
                     foreach (XmlNode imageNode in doc.SelectNodes("//image"))
                     {
@@ -346,9 +348,11 @@ namespace SearchiStockPhoto
                         ++nNumResultsInOurSet;
                     }
 
-                    // Adds a fixed 20.0 / target * 100 per page. With a target of 50 that is 40
-                    // per page, so two pages make 80.
-                    Progress += 20.0/ numResultsConsidered * 100.0;           // per page progress
+                    // Adds this page's share of the target, counting no result past it. With a
+                    // target of 50 that is 50 per page, so two pages make 100. With no target
+                    // left, nothing is added.
+                    if (numResultsConsidered > 0)
+                        Progress += (Math.Min(nNumResultsInOurSet, numResultsConsidered) - nPageStart) * 100.0 / numResultsConsidered;           // per page progress
                     if (CancellationPending)
                         break;
                 }
