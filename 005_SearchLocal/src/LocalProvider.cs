@@ -304,9 +304,9 @@ namespace SearchLocal
             string ext = Path.GetExtension(path).ToUpper();
             if (ext == ".LNK")
             {
-                // A target.lnk marks a folder's target, as read by GetShortCutTargetPath, and is
-                // never a result itself.
-                if (Path.GetFileName(path) == "target.lnk")
+                // A target.lnk, in any case, marks a folder's target, as read by
+                // GetShortCutTargetPath, and is never a result itself.
+                if (string.Equals(Path.GetFileName(path), "target.lnk", StringComparison.OrdinalIgnoreCase))
                     return false;
 
                 shortcutTargetPath = LocalProvider.GetShortCutTargetPath(path);
