@@ -5,10 +5,10 @@ internal partial class Module1
     internal static int unloadHandlerFired;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress StartupProgress;
+    internal static CrtImplementationDetails.Progress StartupProgress;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress ShutdownProgress;
+    internal static CrtImplementationDetails.Progress ShutdownProgress;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int unloadHandlerCount;
@@ -17,10 +17,10 @@ internal partial class Module1
     internal static bool isRegistered;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress RegistrationProgress;
+    internal static CrtImplementationDetails.Progress RegistrationProgress;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress UnloadProgress;
+    internal static CrtImplementationDetails.Progress UnloadProgress;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitend_app_domain;
@@ -3266,24 +3266,24 @@ internal partial class Module1
     
     internal static void ThrowNestedLoadFailure(System.Exception innerException, System.Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ " +
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ " +
                 "module to fail to load." +
                 "\n", innerException, nestedException);
     }
     
     internal static void ThrowLoadFailure(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
     
     internal static void ThrowLoadFailure(string errorMessage, System.Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
     
     internal static void RegisterUnloadHandler(System.EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
     
     /// <summary>
@@ -3324,7 +3324,7 @@ internal partial class Module1
         int tempArgVar19;
         if (((eqb() && !(cyn)) 
                     || ((eqc() && !(cyt)) 
-                    && ((int)(__scrt_current_native_startup_state) == 0))))
+                    && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized))))
         {
             tempArgVar19 = 1;
         }
@@ -3358,26 +3358,26 @@ internal partial class Module1
     
     internal static void ResetRegistrationProgress()
     {
-        RegistrationProgress = ((b.Progress)(0));
+        RegistrationProgress = CrtImplementationDetails.Progress.NotStarted;
     }
     
     internal static void ResetStartupProgress()
     {
-        StartupProgress = ((b.Progress)(0));
+        StartupProgress = CrtImplementationDetails.Progress.NotStarted;
     }
     
     internal static void ResetUnloadProgress()
     {
-        UnloadProgress = ((b.Progress)(0));
+        UnloadProgress = CrtImplementationDetails.Progress.NotStarted;
     }
     
     internal static void ResetShutdownProgress()
     {
-        ShutdownProgress = ((b.Progress)(0));
+        ShutdownProgress = CrtImplementationDetails.Progress.NotStarted;
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe void InitializeDefaultDomain(b.LanguageSupport* instance)
+    internal static unsafe void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* instance)
     {
         SetErrorMessage(((ErrorMessageHolder*)(instance)), "The C++ module failed to load while attempting to initialize the default appdomain." +
                 "\n");
@@ -3386,7 +3386,7 @@ internal partial class Module1
     
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* instance)
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* instance)
     {
         SetErrorMessage(((ErrorMessageHolder*)(instance)), "The C++ module failed to load during registration for the unload events." +
                 "\n");
@@ -3412,7 +3412,7 @@ internal partial class Module1
         if (cyq)
         {
             _cexit();
-            __scrt_current_native_startup_state = ((__scrt_native_startup_state)(0));
+            __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
             cyq = false;
         }
         cyt = false;
@@ -3458,7 +3458,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void OnLoadFailure(b.LanguageSupport* instance, System.Exception innerException)
+    internal static unsafe void OnLoadFailure(CrtImplementationDetails.LanguageSupport* instance, System.Exception innerException)
     {
         try
         {
@@ -3488,7 +3488,7 @@ internal partial class Module1
     }
     
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe b.LanguageSupport* InitLanguageSupportHandle(b.LanguageSupport* instance)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* InitLanguageSupportHandle(CrtImplementationDetails.LanguageSupport* instance)
     {
         // The language-support object begins with the error-message handle, so the same pointer is
         // used as both types.
@@ -3497,7 +3497,7 @@ internal partial class Module1
     }
     
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void ReleaseLanguageSupport(b.LanguageSupport* instance)
+    internal static unsafe void ReleaseLanguageSupport(CrtImplementationDetails.LanguageSupport* instance)
     {
         FreeErrorMessageHandle(((ErrorMessageHolder*)(instance)));
     }
@@ -3509,7 +3509,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void LoadNativeModule(b.LanguageSupport* instance)
+    internal static unsafe void LoadNativeModule(CrtImplementationDetails.LanguageSupport* instance)
     {
         bool AfterPrepare = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -3767,9 +3767,9 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static System.ModuleHandle GetModuleHandle()
     {
-        // The handle comes from the module that defines b.ThisModule, so method tokens are
-        // resolved against this assembly and not against the caller's.
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        // The handle comes from the module that defines CrtImplementationDetails.ThisModule, so
+        // method tokens are resolved against this assembly and not against the caller's.
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,6 @@
 // The C++ runtime's managed support for the module: its load exceptions, the unload handler list
 // and the startup bookkeeping types.
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// The module failed to load; the message names the phase it failed in.

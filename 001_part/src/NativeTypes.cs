@@ -799,7 +799,7 @@ namespace std
     }
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// The module's language-support object; it begins with the error-message handle.
