@@ -7,7 +7,7 @@ internal partial class Module1
     /// Loads the add-on's assembly from its path. On failure it shows a message box only when
     /// asked to, and gives null.
     /// </summary>
-    internal static unsafe System.Reflection.Assembly epo(WReflector* instance, string strAssemblyPath, string strQualifiedName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bShowAddonMessageBoxIfFailed)
+    internal static unsafe System.Reflection.Assembly LoadAddonAssembly(WReflector* instance, string strAssemblyPath, string strQualifiedName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bShowAddonMessageBoxIfFailed)
     {
         try
         {
@@ -24,7 +24,7 @@ internal partial class Module1
     }
     
     /// <summary>
-    /// Kept apart from epo, so that WPF is needed only when a message box is shown.
+    /// Kept apart from LoadAddonAssembly, so that WPF is needed only when a message box is shown.
     /// </summary>
     internal static void ShowAddonLoadFailure(string strAssemblyPath, string strQualifiedName, System.Exception e)
     {
@@ -35,7 +35,7 @@ internal partial class Module1
     /// Stores value behind ValueTypeHandle: a new GCHandle when there is none, else the handle's
     /// new target.
     /// </summary>
-    internal static unsafe void erj(object value)
+    internal static unsafe void SetLockObject(object value)
     {
         if ((ValueTypeHandle == null))
         {
@@ -51,7 +51,7 @@ internal partial class Module1
     /// <summary>
     /// The object behind ValueTypeHandle, or null when there is none.
     /// </summary>
-    internal static unsafe object erk()
+    internal static unsafe object GetLockObject()
     {
         if ((ValueTypeHandle == null))
         {
@@ -63,7 +63,7 @@ internal partial class Module1
     /// <summary>
     /// Frees the GCHandle behind ValueTypeHandle and clears it.
     /// </summary>
-    internal static unsafe void erl()
+    internal static unsafe void FreeLockObject()
     {
         if ((ValueTypeHandle != null))
         {

@@ -3,21 +3,21 @@
 internal partial class Module1
 {
     
-    internal static bool cyn;
+    internal static bool InitializedPerProcess;
     
-    internal static bool cyt;
+    internal static bool InitializedNative;
     
-    internal static bool cyl;
+    internal static bool NativeShutdown;
     
-    internal static bool cyq;
+    internal static bool InitializedNativeFromCCTOR;
     
-    internal static int cyo;
+    internal static int LoadedInstanceCount;
     
-    internal static unsafe delegate*<void>* czf;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
     
-    internal static unsafe delegate*<void>* czj;
+    internal static unsafe delegate*<void>* __onexitend_m;
     
-    internal static ulong czg;
+    internal static ulong __exit_list_size;
     
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     
@@ -26,79 +26,79 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void dhb(std.ce* instance);
+    internal static extern unsafe void DestroyStorage(std.ce* instance);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void* dhm();
+    internal static extern unsafe void* GetInteropManager();
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void emz(void* self, HWND__* hwnd);
+    internal static extern unsafe void RegisterInteropHwnd(void* self, HWND__* hwnd);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void enc(void* self, ATL.z* strTooltipName);
+    internal static extern unsafe void SetInteropTooltipName(void* self, ATL.z* strTooltipName);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void dmq(std.FixedBlock24A* instance);
+    internal static extern unsafe void DestroyStorage(std.FixedBlock24A* instance);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void dmr(std.FixedBlock24B* instance);
+    internal static extern unsafe void DestroyStorage(std.FixedBlock24B* instance);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void drs(std.FixedBlock24C* instance);
+    internal static extern unsafe void DestroyStorage(std.FixedBlock24C* instance);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern void dba(long block, ulong count, ulong size);
+    internal static extern void Deallocate(long block, ulong count, ulong size);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe std.at* emb(std.at* _First, std.at* _Last, std.at* _Dest, std.hr* _Al, std._General_ptr_iterator_tag _Cat1, std._Any_tag _Cat2);
-    
-    [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern bool eqb();
+    internal static extern unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.hr* _Al, std._General_ptr_iterator_tag _Cat1, std._Any_tag _Cat2);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern bool eqc();
+    internal static extern bool HasPerProcess();
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern void eqf();
+    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static extern bool HasNative();
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void eqt(CrtImplementationDetails.LanguageSupport* instance);
+    internal static extern void InitializeDefaultDomainNative();
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern void eqw();
+    internal static extern unsafe void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* instance);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern void dav();
+    internal static extern void UninitializeDefaultDomain();
+    
+    [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    internal static extern void ModuleExitHandler();
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]

@@ -663,7 +663,7 @@ internal partial class Module1
     
     internal static unsafe void RegisterAtExit()
     {
-        _atexit_m(&dav);
+        _atexit_m(&ModuleExitHandler);
     }
     
     internal static unsafe void Destroy(PeldavelUtils.Guid* instance)
@@ -874,17 +874,17 @@ internal partial class Module1
     
     internal static unsafe void ReleaseStorage(std.FixedBlock64* instance)
     {
-        dhb(((std.ce*)(instance)));
+        DestroyStorage(((std.ce*)(instance)));
     }
     
     internal static unsafe void RegisterHwnd(WWPFInterop* instance, HWND__* hwnd)
     {
-        emz(dhm(), hwnd);
+        RegisterInteropHwnd(GetInteropManager(), hwnd);
     }
     
     internal static unsafe void SetTooltipName(WWPFInterop* instance, ATL.z* strTooltipName)
     {
-        enc(dhm(), strTooltipName);
+        SetInteropTooltipName(GetInteropManager(), strTooltipName);
     }
     
     internal static unsafe int GetTypeCategory(bq* instance)
@@ -1082,12 +1082,12 @@ internal partial class Module1
     
     internal static unsafe void ReleaseStorage(std.FixedBlock24A* instance)
     {
-        dmq(instance);
+        DestroyStorage(instance);
     }
     
     internal static unsafe void ReleaseStorage(std.FixedBlock24B* instance)
     {
-        dmr(instance);
+        DestroyStorage(instance);
     }
     
     internal static unsafe int GetTypeCategory(dp* instance)
@@ -1322,7 +1322,7 @@ internal partial class Module1
     
     internal static unsafe void ReleaseStorage(std.FixedBlock24C* instance)
     {
-        drs(instance);
+        DestroyStorage(instance);
     }
     
     internal static unsafe std.av* GetHead(std.FixedBlock16A* instance, std.av* result)
@@ -1333,7 +1333,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateNode(std.fd* instance)
     {
-        dba(*((long*)(instance)), 1, 32);
+        Deallocate(*((long*)(instance)), 1, 32);
     }
     
     internal static unsafe int GetTypeCategory(fi* instance)
@@ -2916,7 +2916,7 @@ internal partial class Module1
     
     internal static unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.hr* _Al)
     {
-        return emb(_First, _Last, _Dest, _Al, new std._General_ptr_iterator_tag(), new std._Any_tag());
+        return UninitializedCopy(_First, _Last, _Dest, _Al, new std._General_ptr_iterator_tag(), new std._Any_tag());
     }
     
     internal static unsafe void DestroyString(std.FixedBlock16E* instance)
@@ -3005,12 +3005,12 @@ internal partial class Module1
     
     internal static unsafe void DeallocateNode(std.ov* instance)
     {
-        dba(*((long*)(instance)), 1, 48);
+        Deallocate(*((long*)(instance)), 1, 48);
     }
     
     internal static unsafe void DeallocateNode(std.ow* instance)
     {
-        dba(*((long*)(instance)), 1, 48);
+        Deallocate(*((long*)(instance)), 1, 48);
     }
     
     internal static unsafe void DestroyStringMap(ij* instance)
@@ -3117,9 +3117,9 @@ internal partial class Module1
         System.Reflection.Assembly assembly;
         try
         {
-            // false asks epo not to show a message box on failure. TryCreateInstance passes its
-            // caller's choice instead.
-            assembly = epo(instance, strAssemblyPath, strQualifiedName, false);
+            // false asks LoadAddonAssembly not to show a message box on failure. TryCreateInstance
+            // passes its caller's choice instead.
+            assembly = LoadAddonAssembly(instance, strAssemblyPath, strQualifiedName, false);
             if ((assembly != null))
             {
                 // Assembly.GetType with a single argument is case-sensitive and returns null
@@ -3145,7 +3145,7 @@ internal partial class Module1
         result = null;
         try
         {
-            assembly = epo(instance, strAssemblyPath, strQualifiedName, bShowAddonMessageBoxIfFailed);
+            assembly = LoadAddonAssembly(instance, strAssemblyPath, strQualifiedName, bShowAddonMessageBoxIfFailed);
             if ((assembly != null))
             {
                 // The resolver is active only while the instance is being created, so that the
@@ -3322,8 +3322,8 @@ internal partial class Module1
     internal static bool IsStartupComplete()
     {
         int tempArgVar19;
-        if (((eqb() && !(cyn)) 
-                    || ((eqc() && !(cyt)) 
+        if (((HasPerProcess() && !(InitializedPerProcess)) 
+                    || ((HasNative() && !(InitializedNative)) 
                     && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized))))
         {
             tempArgVar19 = 1;
@@ -3338,7 +3338,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsNativeShutdown()
     {
-        return cyl;
+        return NativeShutdown;
     }
     
     internal static void ResetPendingCount()
@@ -3381,7 +3381,7 @@ internal partial class Module1
     {
         SetErrorMessage(((ErrorMessageHolder*)(instance)), "The C++ module failed to load while attempting to initialize the default appdomain." +
                 "\n");
-        eqf();
+        InitializeDefaultDomainNative();
     }
     
     [System.Security.SecurityCriticalAttribute()]
@@ -3401,21 +3401,21 @@ internal partial class Module1
     
     /// <summary>
     /// Runs the registered exit callbacks and then clears the startup flags. The C runtime is shut
-    /// down through _cexit only if cyq shows it was started here, and the native startup state is
-    /// reset so a later load starts fresh.
+    /// down through _cexit only if InitializedNativeFromCCTOR shows it was started here, and the
+    /// native startup state is reset so a later load starts fresh.
     /// </summary>
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe int RunExitCallbacks(void* cookie)
     {
         _exit_callback();
-        cyn = false;
-        if (cyq)
+        InitializedPerProcess = false;
+        if (InitializedNativeFromCCTOR)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            cyq = false;
+            InitializedNativeFromCCTOR = false;
         }
-        cyt = false;
+        InitializedNative = false;
         return 0;
     }
     
@@ -3432,9 +3432,9 @@ internal partial class Module1
                     && (System.Threading.Interlocked.Exchange(ref unloadHandlerFired, 1) == 0)))
         {
             bool tempArgVar20;
-            // cyo counts loaded instances. Only the decrement that reaches zero runs eqw, so the
-            // last one out does the final teardown.
-            if ((System.Threading.Interlocked.Decrement(ref cyo) == 0))
+            // LoadedInstanceCount counts loaded instances. Only the decrement that reaches zero runs
+            // UninitializeDefaultDomain, so the last one out does the final teardown.
+            if ((System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0))
             {
                 tempArgVar20 = true;
             }
@@ -3446,7 +3446,7 @@ internal partial class Module1
             RunAppExitCallback();
             if (tempArgVar20)
             {
-                eqw();
+                UninitializeDefaultDomain();
             }
         }
     }
@@ -3463,7 +3463,7 @@ internal partial class Module1
         try
         {
             bool tempArgVar21;
-            if ((System.Threading.Interlocked.Decrement(ref cyo) == 0))
+            if ((System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0))
             {
                 tempArgVar21 = true;
             }
@@ -3474,7 +3474,7 @@ internal partial class Module1
             RunAppExitCallback();
             if (tempArgVar21)
             {
-                eqw();
+                UninitializeDefaultDomain();
             }
         }
         catch (System.Exception e1)
@@ -3524,15 +3524,15 @@ internal partial class Module1
             }
             finally
             {
-                System.Threading.Interlocked.Increment(ref cyo);
+                System.Threading.Interlocked.Increment(ref LoadedInstanceCount);
                 AfterPrepare = true;
             }
-            eqt(instance);
+            InitializeLanguageSupport(instance);
         }
         catch (System.Exception e1)
         {
             // The counter is undone through OnLoadFailure only when it was actually incremented.
-            // Otherwise cyo would drift below the real instance count.
+            // Otherwise LoadedInstanceCount would drift below the real instance count.
             if (AfterPrepare)
             {
                 OnLoadFailure(instance, e1);
@@ -3608,9 +3608,9 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void SetValueTypeHandle(object value)
     {
-        // The old handle value is cleared before erj stores the new one.
+        // The old handle value is cleared before SetLockObject stores the new one.
         ValueTypeHandle = null;
-        erj(value);
+        SetLockObject(value);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3619,7 +3619,7 @@ internal partial class Module1
     internal static bool HasValueTypeHandle()
     {
         int tempArgVar25;
-        if ((erk() == null))
+        if ((GetLockObject() == null))
         {
             tempArgVar25 = 0;
         }
@@ -3650,12 +3650,13 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static void DecrementDepth()
     {
-        // Each decrement must match one IncrementDepth. erl runs when the count reaches zero, so
-        // an extra decrement would drive the count negative and erl would never run again.
+        // Each decrement must match one IncrementDepth. FreeLockObject runs when the count reaches
+        // zero, so an extra decrement would drive the count negative and FreeLockObject would never
+        // run again.
         lockDepth = (lockDepth - 1);
         if ((lockDepth == 0))
         {
-            erl();
+            FreeLockObject();
         }
     }
     
@@ -3663,14 +3664,14 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static void EnterLock()
     {
-        System.Threading.Monitor.Enter(erk());
+        System.Threading.Monitor.Enter(GetLockObject());
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
     internal static void ExitLock()
     {
-        System.Threading.Monitor.Exit(erk());
+        System.Threading.Monitor.Exit(GetLockObject());
     }
     
     /// <summary>
@@ -3737,9 +3738,9 @@ internal partial class Module1
         if ((BeginLockScope() == tempArgVar27))
         {
             System.IntPtr tempPtr1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            czf = ((delegate*<void>*)(EncodePointer(tempPtr1.ToPointer())));
-            czj = czf;
-            czg = 32;
+            __onexitbegin_m = ((delegate*<void>*)(EncodePointer(tempPtr1.ToPointer())));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32;
             result = 1;
         }
         return result;
