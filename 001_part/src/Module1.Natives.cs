@@ -41,7 +41,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void SetInteropTooltipName(void* self, ATL.z* strTooltipName);
+    internal static extern unsafe void SetInteropTooltipName(void* self, ATL.CString* strTooltipName);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -118,7 +118,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe HWND__* CreateChildWindow(PeldavelUtils.od* createChildDelegate, HWND__* hwndParent, char* strTag);
+    internal static extern unsafe HWND__* CreateChildWindow(PeldavelUtils.CreateChildDelegate* createChildDelegate, HWND__* hwndParent, char* strTag);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]

@@ -60,113 +60,113 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe std.az* GetReflectedTypeName(IReflectable* self, std.az* result);
+    internal static extern unsafe std.basic_string* GetReflectedTypeName(IReflectable* self, std.basic_string* result);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe std.az* GetReflectedAssemblyName(IReflectable* self, std.az* result);
+    internal static extern unsafe std.basic_string* GetReflectedAssemblyName(IReflectable* self, std.basic_string* result);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GetLeft(ATL.z* self, ATL.z* result, int count);
+    internal static extern unsafe ATL.CString* GetLeft(ATL.CString* self, ATL.CString* result, int count);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GetRight(ATL.z* self, ATL.z* result, int count);
+    internal static extern unsafe ATL.CString* GetRight(ATL.CString* self, ATL.CString* result, int count);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* Trim(ATL.z* self);
+    internal static extern unsafe ATL.CString* Trim(ATL.CString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe int Replace(ATL.z* self, char* oldText, char* newText);
+    internal static extern unsafe int Replace(ATL.CString* self, char* oldText, char* newText);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe int Replace(ATL.z* self, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U2)] char oldChar, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U2)] char newChar);
+    internal static extern unsafe int Replace(ATL.CString* self, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U2)] char oldChar, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U2)] char newChar);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe int Find(ATL.z* self, char* text);
+    internal static extern unsafe int Find(ATL.CString* self, char* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* Assign(ATL.z* self, char* text);
+    internal static extern unsafe ATL.CString* Assign(ATL.CString* self, char* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* Assign(ATL.z* self, ATL.cw* other);
+    internal static extern unsafe ATL.CString* Assign(ATL.CString* self, ATL.CSimpleString* other);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* Append(ATL.z* self, char* text);
+    internal static extern unsafe ATL.CString* Append(ATL.CString* self, char* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* Append(ATL.z* self, ATL.z* other);
+    internal static extern unsafe ATL.CString* Append(ATL.CString* self, ATL.CString* other);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void DestroyString(ATL.z* self);
+    internal static extern unsafe void DestroyString(ATL.CString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* ConstructString(ATL.z* self, char* text);
+    internal static extern unsafe ATL.CString* ConstructString(ATL.CString* self, char* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* ConstructString(ATL.z* self, ATL.z* other);
+    internal static extern unsafe ATL.CString* ConstructString(ATL.CString* self, ATL.CString* other);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* ConstructString(ATL.z* self);
+    internal static extern unsafe ATL.CString* ConstructString(ATL.CString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool IsEmpty(ATL.cw* self);
+    internal static extern unsafe bool IsEmpty(ATL.CSimpleString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe int GetLength(ATL.cw* self);
+    internal static extern unsafe int GetLength(ATL.CSimpleString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe char* GetString(ATL.cw* self);
+    internal static extern unsafe char* GetString(ATL.CSimpleString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void DestroyAnsiString(ATL.bn* self);
+    internal static extern unsafe void DestroyAnsiString(ATL.CStringA* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.bn* ConstructAnsiString(ATL.bn* self, sbyte* text);
+    internal static extern unsafe ATL.CStringA* ConstructAnsiString(ATL.CStringA* self, sbyte* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.bn* ConstructAnsiString(ATL.bn* self, ATL.bn* other);
+    internal static extern unsafe ATL.CStringA* ConstructAnsiString(ATL.CStringA* self, ATL.CStringA* other);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -176,17 +176,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.IAtlStringMgr* GetManager(ATL.z* self);
+    internal static extern unsafe ATL.IAtlStringMgr* GetManager(ATL.CString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* ConstructString(ATL.z* self, ATL.IAtlStringMgr* manager);
+    internal static extern unsafe ATL.CString* ConstructString(ATL.CString* self, ATL.IAtlStringMgr* manager);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void Concatenate(ATL.cw* result, char* first, int firstLength, char* second, int secondLength);
+    internal static extern unsafe void Concatenate(ATL.CSimpleString* result, char* first, int firstLength, char* second, int secondLength);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -196,27 +196,27 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void DestroySimpleString(ATL.cw* self);
+    internal static extern unsafe void DestroySimpleString(ATL.CSimpleString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.cw* ConstructSimpleString(ATL.cw* self, ATL.IAtlStringMgr* manager);
+    internal static extern unsafe ATL.CSimpleString* ConstructSimpleString(ATL.CSimpleString* self, ATL.IAtlStringMgr* manager);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.bn* Mid(ATL.bn* self, ATL.bn* result, int first, int count);
+    internal static extern unsafe ATL.CStringA* Mid(ATL.CStringA* self, ATL.CStringA* result, int first, int count);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.bn* ConstructAnsiString(ATL.bn* self);
+    internal static extern unsafe ATL.CStringA* ConstructAnsiString(ATL.CStringA* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.bn* Assign(ATL.bn* self, ATL.bn* other);
+    internal static extern unsafe ATL.CStringA* Assign(ATL.CStringA* self, ATL.CStringA* other);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -250,7 +250,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe double ToDouble(ATL.z* self);
+    internal static extern unsafe double ToDouble(ATL.CString* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -265,17 +265,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GuidToString(PeldavelUtils.Guid* self, ATL.z* result);
+    internal static extern unsafe ATL.CString* GuidToString(PeldavelUtils.Guid* self, ATL.CString* result);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void Broadcast(IBroadcaster* self, PeldavelUtils.bl* message, ATL.z* argument);
+    internal static extern unsafe void Broadcast(IBroadcaster* self, PeldavelUtils.BroadcastMessage* message, ATL.CString* argument);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void PostBroadcast(IBroadcaster* self, PeldavelUtils.bl* message, ATL.z* argument);
+    internal static extern unsafe void PostBroadcast(IBroadcaster* self, PeldavelUtils.BroadcastMessage* message, ATL.CString* argument);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -362,7 +362,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe PeldavelUtils.DelegateMemento* CreateDelegateMemento(IReflectable* self, PeldavelUtils.DelegateMemento* result, ATL.z* name, runtime_type_base* type);
+    internal static extern unsafe PeldavelUtils.DelegateMemento* CreateDelegateMemento(IReflectable* self, PeldavelUtils.DelegateMemento* result, ATL.CString* name, runtime_type_base* type);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -404,7 +404,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe __POSITION* AddTail(CStringList* self, ATL.z* text);
+    internal static extern unsafe __POSITION* AddTail(CStringList* self, ATL.CString* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -418,11 +418,11 @@ internal partial class Module1
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe WXPath* ConstructXPath(WXPath* self, ATL.z* path);
+    internal static extern unsafe WXPath* ConstructXPath(WXPath* self, ATL.CString* path);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GetPath(WXPath* self);
+    internal static extern unsafe ATL.CString* GetPath(WXPath* self);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -477,17 +477,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* CombinePath(ATL.z* result, char* first, char* second);
+    internal static extern unsafe ATL.CString* CombinePath(ATL.CString* result, char* first, char* second);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* ExpandText(ATL.z* result, char* text);
+    internal static extern unsafe ATL.CString* ExpandText(ATL.CString* result, char* text);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GetModuleDirectory(ATL.z* result, HINSTANCE__* module);
+    internal static extern unsafe ATL.CString* GetModuleDirectory(ATL.CString* result, HINSTANCE__* module);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -549,7 +549,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void GetNextAssoc(CMapStringToPtr* self, __POSITION** position, ATL.z* key, void** value);
+    internal static extern unsafe void GetNextAssoc(CMapStringToPtr* self, __POSITION** position, ATL.CString* key, void** value);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -574,7 +574,7 @@ internal partial class Module1
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe ATL.z* GetText(WXmlNode* self, ATL.z* result);
+    internal static extern unsafe ATL.CString* GetText(WXmlNode* self, ATL.CString* result);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)(((System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)))))]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -670,9 +670,9 @@ internal partial class Module1
     {
     }
     
-    internal static unsafe ATL.z* AsString(WXmlValueTypeNotFoundException* instance)
+    internal static unsafe ATL.CString* AsString(WXmlValueTypeNotFoundException* instance)
     {
-        return ((ATL.z*)(instance));
+        return ((ATL.CString*)(instance));
     }
     
     internal static unsafe void Destroy(Framework.IEventInvokeInfo* instance)
@@ -882,7 +882,7 @@ internal partial class Module1
         RegisterInteropHwnd(GetInteropManager(), hwnd);
     }
     
-    internal static unsafe void SetTooltipName(WWPFInterop* instance, ATL.z* strTooltipName)
+    internal static unsafe void SetTooltipName(WWPFInterop* instance, ATL.CString* strTooltipName)
     {
         SetInteropTooltipName(GetInteropManager(), strTooltipName);
     }
@@ -958,7 +958,7 @@ internal partial class Module1
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe System.Windows.Threading.DispatcherUnhandledExceptionEventHandler GetUnhandledExceptionHandler(bf* instance)
+    internal static unsafe System.Windows.Threading.DispatcherUnhandledExceptionEventHandler GetUnhandledExceptionHandler(UnhandledExceptionHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -971,7 +971,7 @@ internal partial class Module1
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void FreeUnhandledExceptionHandle(bf* instance)
+    internal static unsafe void FreeUnhandledExceptionHandle(UnhandledExceptionHandle* instance)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -983,7 +983,7 @@ internal partial class Module1
     /// Stores a strong GCHandle to the handler in the first 8 bytes. This keeps the delegate alive
     /// until FreeUnhandledExceptionHandle is called.
     /// </summary>
-    internal static unsafe bf* AllocUnhandledExceptionHandle(bf* instance, System.Windows.Threading.DispatcherUnhandledExceptionEventHandler handler)
+    internal static unsafe UnhandledExceptionHandle* AllocUnhandledExceptionHandle(UnhandledExceptionHandle* instance, System.Windows.Threading.DispatcherUnhandledExceptionEventHandler handler)
     {
         System.IntPtr tempPtr3 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(((object)(handler)))));
         *((long*)(instance)) = ((long)(tempPtr3));
@@ -995,7 +995,7 @@ internal partial class Module1
     /// not freed.
     /// </summary>
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe System.Windows.Window GetHostWindow(be* instance)
+    internal static unsafe System.Windows.Window GetHostWindow(HostWindowHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -1003,7 +1003,7 @@ internal partial class Module1
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe System.Windows.Window PeekHostWindow(be* instance)
+    internal static unsafe System.Windows.Window PeekHostWindow(HostWindowHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -1016,7 +1016,7 @@ internal partial class Module1
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe be* SetHostWindow(be* instance, System.Windows.Window window)
+    internal static unsafe HostWindowHandle* SetHostWindow(HostWindowHandle* instance, System.Windows.Window window)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -1026,7 +1026,7 @@ internal partial class Module1
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void FreeHostWindowHandle(be* instance)
+    internal static unsafe void FreeHostWindowHandle(HostWindowHandle* instance)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -1038,7 +1038,7 @@ internal partial class Module1
     /// Each allocation must be paired with exactly one FreeHostWindowHandle, or the window stays
     /// reachable for as long as the process lives.
     /// </summary>
-    internal static unsafe be* AllocHostWindowHandle(be* instance, System.Windows.Window window)
+    internal static unsafe HostWindowHandle* AllocHostWindowHandle(HostWindowHandle* instance, System.Windows.Window window)
     {
         System.IntPtr tempPtr4 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(((object)(window)))));
         *((long*)(instance)) = ((long)(tempPtr4));
@@ -1050,7 +1050,7 @@ internal partial class Module1
     /// source and the copy must each be freed on their own.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe cm* CopyManagedHandle(cm* instance, cm* source)
+    internal static unsafe ManagedInteropHandle* CopyManagedHandle(ManagedInteropHandle* instance, ManagedInteropHandle* source)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(source)));
         System.Runtime.InteropServices.GCHandle handle1 = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -2921,7 +2921,7 @@ internal partial class Module1
     
     internal static unsafe void DestroyString(std.FixedBlock16E* instance)
     {
-        DestroyString(((ATL.z*)(instance)));
+        DestroyString(((ATL.CString*)(instance)));
     }
     
     internal static unsafe std.oj* GetHead(std.ok* instance, std.oj* result)
@@ -2937,7 +2937,7 @@ internal partial class Module1
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe System.Windows.Data.BindingExpressionBase GetBindingExpression(cl* instance)
+    internal static unsafe System.Windows.Data.BindingExpressionBase GetBindingExpression(BindingExpressionHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -2946,7 +2946,7 @@ internal partial class Module1
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe cl* SetBindingExpression(cl* instance, System.Windows.Data.BindingExpressionBase expression)
+    internal static unsafe BindingExpressionHandle* SetBindingExpression(BindingExpressionHandle* instance, System.Windows.Data.BindingExpressionBase expression)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -2956,7 +2956,7 @@ internal partial class Module1
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void FreeBindingExpressionHandle(cl* instance)
+    internal static unsafe void FreeBindingExpressionHandle(BindingExpressionHandle* instance)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -2970,7 +2970,7 @@ internal partial class Module1
     /// </summary>
     [System.Security.SecuritySafeCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe cl* AllocBindingExpressionHandle(cl* instance)
+    internal static unsafe BindingExpressionHandle* AllocBindingExpressionHandle(BindingExpressionHandle* instance)
     {
         System.IntPtr tempPtr4 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null)));
         *((long*)(instance)) = ((long)(tempPtr4));
@@ -2978,7 +2978,7 @@ internal partial class Module1
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe CManagedInteropDS GetManagedInterop(cm* instance)
+    internal static unsafe CManagedInteropDS GetManagedInterop(ManagedInteropHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -2986,7 +2986,7 @@ internal partial class Module1
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe CManagedInteropDS PeekManagedInterop(cm* instance)
+    internal static unsafe CManagedInteropDS PeekManagedInterop(ManagedInteropHandle* instance)
     {
         System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
@@ -2995,7 +2995,7 @@ internal partial class Module1
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void FreeManagedInteropHandle(cm* instance)
+    internal static unsafe void FreeManagedInteropHandle(ManagedInteropHandle* instance)
     {
         System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
@@ -3028,7 +3028,7 @@ internal partial class Module1
     /// counts as a placeholder when its Tag is set. The Tag must be a string, because it is cast
     /// directly and any other type throws InvalidCastException.
     /// </summary>
-    internal static unsafe void CollectVisualChildren(WFactory* instance, System.Windows.FrameworkElement visualTree, PeldavelUtils.od* createChildDelegate)
+    internal static unsafe void CollectVisualChildren(WFactory* instance, System.Windows.FrameworkElement visualTree, PeldavelUtils.CreateChildDelegate* createChildDelegate)
     {
         if (((visualTree is System.Windows.Controls.Border) && (visualTree.Tag != null)))
         {

@@ -45,13 +45,13 @@ internal struct _s__ThrowInfo
 
 [System.Runtime.CompilerServices.NativeCppClassAttribute()]
 [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-internal struct be
+internal struct HostWindowHandle
 {
 }
 
 [System.Runtime.CompilerServices.NativeCppClassAttribute()]
 [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-internal struct bf
+internal struct UnhandledExceptionHandle
 {
 }
 
@@ -75,13 +75,13 @@ internal struct CBTree
 
 [System.Runtime.CompilerServices.NativeCppClassAttribute()]
 [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-internal struct cl
+internal struct BindingExpressionHandle
 {
 }
 
 [System.Runtime.CompilerServices.NativeCppClassAttribute()]
 [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-internal struct cm
+internal struct ManagedInteropHandle
 {
 }
 
@@ -503,7 +503,7 @@ namespace ATL
 {
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct bn
+    internal struct CStringA
     {
     }
 
@@ -515,7 +515,7 @@ namespace ATL
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct cw
+    internal struct CSimpleString
     {
     }
 
@@ -533,7 +533,7 @@ namespace ATL
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct z
+    internal struct CString
     {
     }
 }
@@ -563,7 +563,7 @@ namespace PeldavelUtils
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct bl
+    internal struct BroadcastMessage
     {
     }
 
@@ -629,7 +629,7 @@ namespace PeldavelUtils
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct od
+    internal struct CreateChildDelegate
     {
     }
 }
@@ -674,7 +674,7 @@ namespace std
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct az
+    internal struct basic_string
     {
     }
 

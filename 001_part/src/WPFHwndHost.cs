@@ -5,9 +5,9 @@
 internal class WPFHwndHost : System.Windows.Interop.HwndHost
 {
     private readonly string m_strTag;
-    private readonly unsafe PeldavelUtils.od* m_pCreateChildDelegate;
+    private readonly unsafe PeldavelUtils.CreateChildDelegate* m_pCreateChildDelegate;
 
-    public unsafe WPFHwndHost(string strTag, PeldavelUtils.od* createChildDelegate)
+    public unsafe WPFHwndHost(string strTag, PeldavelUtils.CreateChildDelegate* createChildDelegate)
     {
         m_strTag = strTag;
         m_pCreateChildDelegate = createChildDelegate;
