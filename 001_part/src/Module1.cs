@@ -727,10 +727,8 @@ internal partial class Module1
     {
         HWND__* pWndSrc;
         System.Windows.Interop.HwndSource pHwndSrc;
-        System.IntPtr retValue;
         ulong wp;
         long lp;
-        byte nEnable;
         // WM_GETDLGCODE (0x87). The reply 0x83 is DLGC_WANTCHARS | DLGC_WANTTAB | DLGC_WANTARROWS.
         // Without it a native dialog parent would consume Tab and the arrow keys for its own
         // navigation, and the WPF content would never receive them.
@@ -739,8 +737,7 @@ internal partial class Module1
             // Marking the message handled stops WPF's default reply from replacing the dialog
             // code.
             handled = true;
-            System.IntPtr tempRetVal = new System.IntPtr(131);
-            return tempRetVal;
+            return new System.IntPtr(131);
         }
         else
         {
@@ -753,20 +750,12 @@ internal partial class Module1
                 // other handle the message is ignored.
                 if ((pHwndSrc != null))
                 {
-                    // The wParam of WM_ENABLE is nonzero for enable and zero for disable. Any
-                    // nonzero value counts as enabled.
-                    if (((int)(wparam) == 0))
-                    {
-                        nEnable = 0;
-                    }
-                    else
-                    {
-                        nEnable = 1;
-                    }
                     // RootVisual must be a UIElement, or the cast throws. A null root would throw
                     // on the next line.
-                    System.Windows.UIElement le = ((System.Windows.UIElement)(pHwndSrc.RootVisual));
-                    le.IsEnabled = (nEnable != 0);
+                    System.Windows.UIElement rootElement = ((System.Windows.UIElement)(pHwndSrc.RootVisual));
+                    // The wParam of WM_ENABLE is nonzero for enable and zero for disable. Any
+                    // nonzero value counts as enabled.
+                    rootElement.IsEnabled = ((int)(wparam) != 0);
                 }
             }
             else
@@ -799,8 +788,7 @@ internal partial class Module1
             }
         }
         // Zero is returned for every message except WM_GETDLGCODE.
-        retValue = new System.IntPtr(0);
-        return retValue;
+        return new System.IntPtr(0);
     }
     
     /// <summary>
@@ -960,8 +948,7 @@ internal partial class Module1
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe System.Windows.Threading.DispatcherUnhandledExceptionEventHandler GetUnhandledExceptionHandler(UnhandledExceptionHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((System.Windows.Threading.DispatcherUnhandledExceptionEventHandler)(handle.Target));
     }
     
@@ -973,8 +960,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void FreeUnhandledExceptionHandle(UnhandledExceptionHandle* instance)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Free();
         *((long*)(instance)) = 0;
     }
@@ -985,8 +971,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe UnhandledExceptionHandle* AllocUnhandledExceptionHandle(UnhandledExceptionHandle* instance, System.Windows.Threading.DispatcherUnhandledExceptionEventHandler handler)
     {
-        System.IntPtr tempPtr3 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(((object)(handler)))));
-        *((long*)(instance)) = ((long)(tempPtr3));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(handler))));
         return instance;
     }
     
@@ -997,16 +982,14 @@ internal partial class Module1
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe System.Windows.Window GetHostWindow(HostWindowHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((System.Windows.Window)(handle.Target));
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe System.Windows.Window PeekHostWindow(HostWindowHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((System.Windows.Window)(handle.Target));
     }
     
@@ -1018,9 +1001,8 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe HostWindowHandle* SetHostWindow(HostWindowHandle* instance, System.Windows.Window window)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
-        handle.Target = ((object)(window));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
+        handle.Target = window;
         return instance;
     }
     
@@ -1028,8 +1010,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void FreeHostWindowHandle(HostWindowHandle* instance)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Free();
         *((long*)(instance)) = 0;
     }
@@ -1040,8 +1021,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe HostWindowHandle* AllocHostWindowHandle(HostWindowHandle* instance, System.Windows.Window window)
     {
-        System.IntPtr tempPtr4 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(((object)(window)))));
-        *((long*)(instance)) = ((long)(tempPtr4));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(window))));
         return instance;
     }
     
@@ -1052,11 +1032,8 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     internal static unsafe ManagedInteropHandle* CopyManagedHandle(ManagedInteropHandle* instance, ManagedInteropHandle* source)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(source)));
-        System.Runtime.InteropServices.GCHandle handle1 = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
-        System.IntPtr copyPtr;
-        copyPtr = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(handle1.Target)));
-        *((long*)(instance)) = ((long)(copyPtr));
+        System.Runtime.InteropServices.GCHandle handle1 = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(source)))));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(handle1.Target))));
         return instance;
     }
     
@@ -2028,21 +2005,19 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeleteOwnedPointer(std.FixedBlock8K* instance)
     {
-        long tempPtr3;
-        tempPtr3 = *((long*)(instance));
-        if ((tempPtr3 != 0))
+        long pointer = *((long*)(instance));
+        if ((pointer != 0))
         {
-            delete(((void*)(tempPtr3)), 1);
+            delete(((void*)(pointer)), 1);
         }
     }
     
     internal static unsafe void DeleteOwnedPointer(std.FixedBlock8J* instance)
     {
-        long tempPtr6;
-        tempPtr6 = *((long*)(instance));
-        if ((tempPtr6 != 0))
+        long pointer = *((long*)(instance));
+        if ((pointer != 0))
         {
-            delete(((void*)(tempPtr6)), 1);
+            delete(((void*)(pointer)), 1);
         }
     }
     
@@ -2939,8 +2914,7 @@ internal partial class Module1
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe System.Windows.Data.BindingExpressionBase GetBindingExpression(BindingExpressionHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((System.Windows.Data.BindingExpressionBase)(handle.Target));
     }
     
@@ -2948,9 +2922,8 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe BindingExpressionHandle* SetBindingExpression(BindingExpressionHandle* instance, System.Windows.Data.BindingExpressionBase expression)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
-        handle.Target = ((object)(expression));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
+        handle.Target = expression;
         return instance;
     }
     
@@ -2958,8 +2931,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void FreeBindingExpressionHandle(BindingExpressionHandle* instance)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Free();
         *((long*)(instance)) = 0;
     }
@@ -2972,24 +2944,21 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe BindingExpressionHandle* AllocBindingExpressionHandle(BindingExpressionHandle* instance)
     {
-        System.IntPtr tempPtr4 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null)));
-        *((long*)(instance)) = ((long)(tempPtr4));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null))));
         return instance;
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe CManagedInteropDS GetManagedInterop(ManagedInteropHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((CManagedInteropDS)(handle.Target));
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe CManagedInteropDS PeekManagedInterop(ManagedInteropHandle* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((CManagedInteropDS)(handle.Target));
     }
     
@@ -2997,8 +2966,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void FreeManagedInteropHandle(ManagedInteropHandle* instance)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Free();
         *((long*)(instance)) = 0;
     }
@@ -3294,16 +3262,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool __scrt_is_safe_for_managed_code()
     {
-        int tempArgVar18;
-        if ((__scrt_native_dllmain_reason > 1))
-        {
-            tempArgVar18 = 1;
-        }
-        else
-        {
-            tempArgVar18 = 0;
-        }
-        return (tempArgVar18 != 0);
+        return (__scrt_native_dllmain_reason > 1);
     }
     
     [System.Security.SecuritySafeCriticalAttribute()]
@@ -3314,25 +3273,16 @@ internal partial class Module1
     }
     
     /// <summary>
-    /// True when one of the two startup paths is done and its pending flag is clear. The second
-    /// path also requires the native startup state to still be 0.
+    /// True while a part of the module, per-process or native, is present and not yet
+    /// initialized. The native part counts only while the native startup state is uninitialized.
     /// </summary>
     [System.Security.SecuritySafeCriticalAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsStartupComplete()
+    internal static bool NeedsInitialization()
     {
-        int tempArgVar19;
-        if (((HasPerProcess() && !(InitializedPerProcess)) 
+        return ((HasPerProcess() && !(InitializedPerProcess)) 
                     || ((HasNative() && !(InitializedNative)) 
-                    && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized))))
-        {
-            tempArgVar19 = 1;
-        }
-        else
-        {
-            tempArgVar19 = 0;
-        }
-        return (System.Convert.ToByte(tempArgVar19) != 0);
+                    && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)));
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -3431,20 +3381,12 @@ internal partial class Module1
         if (((unloadHandlerCount != 0) 
                     && (System.Threading.Interlocked.Exchange(ref unloadHandlerFired, 1) == 0)))
         {
-            bool tempArgVar20;
             // LoadedInstanceCount counts loaded instances. Only the decrement that reaches zero runs
             // UninitializeDefaultDomain, so the last one out does the final teardown.
-            if ((System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0))
-            {
-                tempArgVar20 = true;
-            }
-            else
-            {
-                tempArgVar20 = false;
-            }
+            bool lastInstance = (System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0);
             // The app-exit callbacks run for every instance, before any final teardown.
             RunAppExitCallback();
-            if (tempArgVar20)
+            if (lastInstance)
             {
                 UninitializeDefaultDomain();
             }
@@ -3462,17 +3404,9 @@ internal partial class Module1
     {
         try
         {
-            bool tempArgVar21;
-            if ((System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0))
-            {
-                tempArgVar21 = true;
-            }
-            else
-            {
-                tempArgVar21 = false;
-            }
+            bool lastInstance = (System.Threading.Interlocked.Decrement(ref LoadedInstanceCount) == 0);
             RunAppExitCallback();
-            if (tempArgVar21)
+            if (lastInstance)
             {
                 UninitializeDefaultDomain();
             }
@@ -3554,8 +3488,7 @@ internal partial class Module1
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe string GetErrorMessage(ErrorMessageHolder* instance)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         return ((string)(handle.Target));
     }
     
@@ -3563,8 +3496,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe ErrorMessageHolder* SetErrorMessage(ErrorMessageHolder* instance, string message)
     {
-        System.IntPtr tempPtr1 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr1));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Target = message;
         return instance;
     }
@@ -3573,8 +3505,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void FreeErrorMessageHandle(ErrorMessageHolder* instance)
     {
-        System.IntPtr tempPtr2 = new System.IntPtr(*((long*)(instance)));
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(tempPtr2));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(instance)))));
         handle.Free();
         *((long*)(instance)) = 0;
     }
@@ -3586,8 +3517,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe ErrorMessageHolder* AllocErrorMessageHandle(ErrorMessageHolder* instance)
     {
-        System.IntPtr tempPtr4 = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null)));
-        *((long*)(instance)) = ((long)(tempPtr4));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(null))));
         return instance;
     }
 
@@ -3598,8 +3528,7 @@ internal partial class Module1
         // Reads back the object stored through a GCHandle. A null ValueTypeHandle returns null.
         if ((ValueTypeHandle != null))
         {
-            System.IntPtr tempPtr4 = new System.IntPtr(ValueTypeHandle);
-            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(tempPtr4)));
+            return System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(ValueTypeHandle));
         }
         return null;
     }
@@ -3618,16 +3547,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool HasValueTypeHandle()
     {
-        int tempArgVar25;
-        if ((GetLockObject() == null))
-        {
-            tempArgVar25 = 0;
-        }
-        else
-        {
-            tempArgVar25 = 1;
-        }
-        return (System.Convert.ToByte(tempArgVar25) != 0);
+        return (GetLockObject() != null);
     }
     
     /// <summary>
@@ -3731,14 +3651,12 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe int _initatexit_m()
     {
-        bool tempArgVar27 = true;
         int result = 0;
         // The table is set up only when BeginLockScope reports that the lock object exists.
         // Otherwise 0 is returned and nothing is allocated.
-        if ((BeginLockScope() == tempArgVar27))
+        if (BeginLockScope())
         {
-            System.IntPtr tempPtr1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            __onexitbegin_m = ((delegate*<void>*)(EncodePointer(tempPtr1.ToPointer())));
+            __onexitbegin_m = ((delegate*<void>*)(EncodePointer(System.Runtime.InteropServices.Marshal.AllocHGlobal(256).ToPointer())));
             __onexitend_m = __onexitbegin_m;
             __exit_list_size = 32;
             result = 1;
@@ -3754,11 +3672,9 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool tempArgVar28 = true;
-        if ((BeginLockScope() == tempArgVar28))
+        if (BeginLockScope())
         {
-            System.IntPtr tempPtr1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            __onexitbegin_app_domain = ((delegate*<void>*)(EncodePointer(tempPtr1.ToPointer())));
+            __onexitbegin_app_domain = ((delegate*<void>*)(EncodePointer(System.Runtime.InteropServices.Marshal.AllocHGlobal(256).ToPointer())));
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32;
         }
@@ -3777,12 +3693,9 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken)
     {
-        System.IntPtr tempPtr1;
-        System.RuntimeMethodHandle tempArgVar34 = GetModuleHandle().ResolveMethodHandle((int)(nint)(methodToken));
-        tempPtr1 = tempArgVar34.GetFunctionPointer();
         // Turns a metadata method token into a callable native entry point: the token is resolved
         // against this assembly's module to a method handle, and the handle yields the function
         // pointer. A token from another module would resolve to the wrong method or fail.
-        return ((delegate*<void*>)(tempPtr1.ToPointer()));
+        return ((delegate*<void*>)(GetModuleHandle().ResolveMethodHandle((int)(nint)(methodToken)).GetFunctionPointer().ToPointer()));
     }
 }
