@@ -725,7 +725,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe System.IntPtr ChildHwndSourceHook(System.IntPtr hwnd, int msg, System.IntPtr wparam, System.IntPtr lparam, ref bool handled)
     {
-        HWND__* pWndSrc;
+        HWND__* hwndChild;
         System.Windows.Interop.HwndSource pHwndSrc;
         ulong wp;
         long lp;
@@ -767,8 +767,8 @@ internal partial class Module1
                 {
                     // GetWindow with 5 (GW_CHILD) returns the first child. With no children the
                     // forwarding loop does not run.
-                    pWndSrc = GetWindow(((HWND__*)(hwnd.ToPointer())), 5);
-                    if ((pWndSrc != null))
+                    hwndChild = GetWindow(((HWND__*)(hwnd.ToPointer())), 5);
+                    if ((hwndChild != null))
                     {
                         // wParam and lParam pass through unchanged, so each child receives the
                         // same action and flags as the original message.
@@ -776,13 +776,13 @@ internal partial class Module1
                         wp = ((ulong)(wparam.ToPointer()));
                         do
                         {
-                            SendMessageW(pWndSrc, 296, wp, lp);
+                            SendMessageW(hwndChild, 296, wp, lp);
                             // GetWindow with 2 (GW_HWNDNEXT) walks the siblings in Z order. It
                             // returns null after the last one, which ends the loop. Only direct
                             // children are reached, not grandchildren.
-                            pWndSrc = GetWindow(pWndSrc, 2);
+                            hwndChild = GetWindow(hwndChild, 2);
                         }
-                        while ((pWndSrc != null));
+                        while ((hwndChild != null));
                     }
                 }
             }
@@ -818,11 +818,11 @@ internal partial class Module1
                 // A new transform is created on every call, so the factors replace earlier scaling
                 // and do not multiply with it. For example, calling with 1.5 and then 2 gives a
                 // scale of 2, not 3.
-                System.Windows.Media.ScaleTransform l = new System.Windows.Media.ScaleTransform(dFactor, dFactor);
+                System.Windows.Media.ScaleTransform scaleTransform = new System.Windows.Media.ScaleTransform(dFactor, dFactor);
                 // LayoutTransform is used rather than RenderTransform so that layout measures the
                 // scaled size. At 1.5, a 200x100 element asks its parent for 300x150 and does not
                 // overflow it.
-                rootElement.SetValue(System.Windows.FrameworkElement.LayoutTransformProperty, l);
+                rootElement.SetValue(System.Windows.FrameworkElement.LayoutTransformProperty, scaleTransform);
             }
         }
     }
@@ -3020,10 +3020,10 @@ internal partial class Module1
             {
                 // Visual children that are not FrameworkElements (a Visual such as a
                 // DrawingVisual, for example) make this cast throw, and the walk is cut short.
-                System.Windows.FrameworkElement child1Element = ((System.Windows.FrameworkElement)(System.Windows.Media.VisualTreeHelper.GetChild(visualTree, j)));
-                if ((child1Element != null))
+                System.Windows.FrameworkElement childElement = ((System.Windows.FrameworkElement)(System.Windows.Media.VisualTreeHelper.GetChild(visualTree, j)));
+                if ((childElement != null))
                 {
-                    CollectVisualChildren(instance, child1Element, createChildDelegate);
+                    CollectVisualChildren(instance, childElement, createChildDelegate);
                 }
                 j = (j + 1);
             }
@@ -3049,10 +3049,10 @@ internal partial class Module1
         }
         // Content that is not a FrameworkElement (a string, for example) is skipped, because the
         // as-cast yields null.
-        System.Windows.Controls.ContentControl child2Element = (visualTree as System.Windows.Controls.ContentControl);
-        if ((child2Element != null))
+        System.Windows.Controls.ContentControl contentControl = (visualTree as System.Windows.Controls.ContentControl);
+        if ((contentControl != null))
         {
-            System.Windows.FrameworkElement containerElement = (child2Element.Content as System.Windows.FrameworkElement);
+            System.Windows.FrameworkElement containerElement = (contentControl.Content as System.Windows.FrameworkElement);
             if ((containerElement != null))
             {
                 CollectVisualChildren(instance, containerElement, createChildDelegate);
@@ -3060,10 +3060,10 @@ internal partial class Module1
         }
         // HeaderedContentControl derives from ContentControl, so its Content is walked twice by
         // these two blocks. Only Content is visited here, never Header.
-        System.Windows.Controls.HeaderedContentControl container2Element = (visualTree as System.Windows.Controls.HeaderedContentControl);
-        if ((container2Element != null))
+        System.Windows.Controls.HeaderedContentControl headeredContentControl = (visualTree as System.Windows.Controls.HeaderedContentControl);
+        if ((headeredContentControl != null))
         {
-            System.Windows.FrameworkElement contentElement = (container2Element.Content as System.Windows.FrameworkElement);
+            System.Windows.FrameworkElement contentElement = (headeredContentControl.Content as System.Windows.FrameworkElement);
             if ((contentElement != null))
             {
                 CollectVisualChildren(instance, contentElement, createChildDelegate);
