@@ -120,7 +120,7 @@ namespace SearchFlickr
         public Uri Logo
         {
             // This resource path is repeated in FlickrResult.Logo, so both must change together.
-            get { return new Uri("pack://application:,,,/SearchFlickr;component/FlickrLogoUnofficial.png", UriKind.Absolute); ; }
+            get { return new Uri("pack://application:,,,/SearchFlickr;component/FlickrLogoUnofficial.png", UriKind.Absolute); }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace SearchFlickr
         {
             // Language is appended as is. When it is null, the link ends in "lang=".
             get { return "http://apps.cyrofen.com/redirect?_redirect=command&function=flickr&subfunction=splash&app=corelconnect&lang="
-                +Language; ; }
+                +Language; }
         }
         /// <summary>
         /// URL used to launch the terms of use for search service.
