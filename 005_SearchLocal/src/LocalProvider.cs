@@ -181,8 +181,8 @@ namespace SearchLocal
                 {
                     CSearchManager seachManager = new CSearchManagerClass();
                     // "SystemIndex" is the Windows Search catalog name.
-                    CSearchCatalogManager searchCatalogManager = (CSearchCatalogManager)seachManager.GetCatalog("SystemIndex");
-                    CSearchCrawlScopeManager searchCrawlScopeManager = (CSearchCrawlScopeManager)searchCatalogManager.GetCrawlScopeManager();
+                    CSearchCatalogManager searchCatalogManager = seachManager.GetCatalog("SystemIndex");
+                    CSearchCrawlScopeManager searchCrawlScopeManager = searchCatalogManager.GetCrawlScopeManager();
 
                     // The computer node always falls through to a disk scan. A non-zero
                     // IncludedInCrawlScope means the path is indexed. Any COM failure, such as the
