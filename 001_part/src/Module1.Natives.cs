@@ -66,7 +66,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.hr* _Al, std._General_ptr_iterator_tag _Cat1, std._Any_tag _Cat2);
+    internal static extern unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.allocator* _Al, std._General_ptr_iterator_tag _Cat1, std._Any_tag _Cat2);
     
     [System.Runtime.InteropServices.DllImportAttribute("__Internal", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]

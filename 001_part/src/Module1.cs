@@ -2889,7 +2889,7 @@ internal partial class Module1
         return ((runtime_type_base*)(instance));
     }
     
-    internal static unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.hr* _Al)
+    internal static unsafe std.at* UninitializedCopy(std.at* _First, std.at* _Last, std.at* _Dest, std.allocator* _Al)
     {
         return UninitializedCopy(_First, _Last, _Dest, _Al, new std._General_ptr_iterator_tag(), new std._Any_tag());
     }

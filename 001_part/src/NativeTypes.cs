@@ -758,7 +758,7 @@ namespace std
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential)]
-    internal struct hr
+    internal struct allocator
     {
     }
 
