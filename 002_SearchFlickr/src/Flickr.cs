@@ -371,10 +371,10 @@ namespace SearchFlickr
 	            }
 	            while (nIdxResults < nEndIdx);
             }
-            catch (XmlRpcFaultException xmlrpcEx)
+            catch (XmlRpcFaultException)
             {
             }
-            catch (XmlRpcException NEx)
+            catch (XmlRpcException)
             {
             }
         }
