@@ -1032,8 +1032,8 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     internal static unsafe ManagedInteropHandle* CopyManagedHandle(ManagedInteropHandle* instance, ManagedInteropHandle* source)
     {
-        System.Runtime.InteropServices.GCHandle handle1 = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(source)))));
-        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(handle1.Target))));
+        System.Runtime.InteropServices.GCHandle sourceHandle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(source)))));
+        *((long*)(instance)) = ((long)((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(sourceHandle.Target))));
         return instance;
     }
     
